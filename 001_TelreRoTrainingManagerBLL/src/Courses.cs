@@ -275,7 +275,7 @@ namespace TelreRo.TrainingManager.BLL
         {
             get
             {
-                if (string.IsNullOrEmpty(s_RecertificationValue))
+                if (string.IsNullOrEmpty(s_RecertificationUnit_ID))
                     return "Years";
                 else
                 {

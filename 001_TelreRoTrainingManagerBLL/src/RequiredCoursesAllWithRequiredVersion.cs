@@ -12,7 +12,7 @@ namespace TelreRo.TrainingManager.BLL
     /// Business object over the required-courses view that adds computed status, expiration and
     /// enrolment columns for the status report.
     /// </summary>
-    public class RequiredCoursesAllWithRequiredVersion : DAL._REQCOURSESANDVERSIONANDPERSINF
+    public class RequiredCoursesAllWithRequiredVersion : DAL._REQCOURSESALLWITHREQVERSION
     {
         public event EventHandler StatusValueUpdated;
         private bool customColumnsAdded = false;
@@ -115,7 +115,7 @@ namespace TelreRo.TrainingManager.BLL
                 int courseId = getIntFromText(r["COURSEID"].ToString());
 
                 //find version required
-                r["CourseDocVersion"] = courseDocumentVersionHashTable[courseId + "-" + lastCompletedVersionValue];
+                r["CourseDocVersion"] = courseDocumentVersionHashTable[courseId + "-" + reqCourseVersion];
 
                 //need to take into consideration failed courses, will be the time requirement where term does not match
                 if (r["TRANSCRIPTSTATUS_ID"].ToString() == "2") //Failed

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.Data;
 using MyGeneration.dOOdads;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 
 namespace TelreRo.TrainingManager.DAL
 {

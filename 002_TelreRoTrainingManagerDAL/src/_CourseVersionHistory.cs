@@ -448,7 +448,7 @@ namespace TelreRo.TrainingManager.DAL
 		/// </summary>
 		protected override IDbCommand GetInsertCommand()
 		{
-			FirebirdSql.Data.Firebird.FbCommand cmd = new FirebirdSql.Data.Firebird.FbCommand();
+			FirebirdSql.Data.FirebirdClient.FbCommand cmd = new FirebirdSql.Data.FirebirdClient.FbCommand();
             cmd.CommandType = CommandType.StoredProcedure;
 			// The eleven placeholders are positional. Their order must match the order in which
 			// CreateParameters adds parameters, and the argument order of PI_COURSEVERSIONHISTORY.
@@ -456,7 +456,7 @@ namespace TelreRo.TrainingManager.DAL
 			
 			this.CreateParameters(cmd);
             			
-			FirebirdSql.Data.Firebird.FbParameter p;
+			FirebirdSql.Data.FirebirdClient.FbParameter p;
 			p = cmd.Parameters[_CourseVersionHistory.Parameters.CourseVersionID.ParameterName];
 			// InputOutput lets the value returned by the procedure for CourseVersionID flow back
 			// into the row's CourseVersionID column after the insert.
@@ -472,7 +472,7 @@ namespace TelreRo.TrainingManager.DAL
 		/// </summary>
 		protected override IDbCommand GetUpdateCommand()
 		{
-			FirebirdSql.Data.Firebird.FbCommand cmd = new FirebirdSql.Data.Firebird.FbCommand();
+			FirebirdSql.Data.FirebirdClient.FbCommand cmd = new FirebirdSql.Data.FirebirdClient.FbCommand();
             cmd.CommandType = CommandType.StoredProcedure;			
 			// The placeholder count must stay equal to the number of parameters added by
 			// CreateParameters.
@@ -487,11 +487,11 @@ namespace TelreRo.TrainingManager.DAL
 		/// </summary>
 		protected override IDbCommand GetDeleteCommand()
 		{
-			FirebirdSql.Data.Firebird.FbCommand cmd = new FirebirdSql.Data.Firebird.FbCommand();
+			FirebirdSql.Data.FirebirdClient.FbCommand cmd = new FirebirdSql.Data.FirebirdClient.FbCommand();
             cmd.CommandType = CommandType.StoredProcedure;
 			cmd.CommandText = "EXECUTE PROCEDURE PD_COURSEVERSIONHISTORY (?)";	
 		
-			FirebirdSql.Data.Firebird.FbParameter p;
+			FirebirdSql.Data.FirebirdClient.FbParameter p;
 		
 			// Setup the parameters //
 			p = cmd.Parameters.Add(_CourseVersionHistory.Parameters.CourseVersionID);
@@ -508,9 +508,9 @@ namespace TelreRo.TrainingManager.DAL
 		/// depend on. Reordering or inserting a line here shifts every argument the procedures
 		/// receive.
 		/// </summary>
-		private IDbCommand CreateParameters(FirebirdSql.Data.Firebird.FbCommand cmd)
+		private IDbCommand CreateParameters(FirebirdSql.Data.FirebirdClient.FbCommand cmd)
 		{
-			FirebirdSql.Data.Firebird.FbParameter p;
+			FirebirdSql.Data.FirebirdClient.FbParameter p;
 			
 			// Setup the parameters //
 			p = cmd.Parameters.Add(_CourseVersionHistory.Parameters.CourseVersionID);
@@ -572,93 +572,93 @@ namespace TelreRo.TrainingManager.DAL
 		/// </summary>
 		protected class Parameters 
 		{
-		    public static FirebirdSql.Data.Firebird.FbParameter CourseVersionID
+		    public static FirebirdSql.Data.FirebirdClient.FbParameter CourseVersionID
             {
                 get
                 {
                     // A size of 0 for fixed-width types. The VarChar parameters below use 50.
-                    return new FirebirdSql.Data.Firebird.FbParameter("@CourseVersionID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@CourseVersionID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
                 }
             }
 	
-	        public static FirebirdSql.Data.Firebird.FbParameter Course_ID
+	        public static FirebirdSql.Data.FirebirdClient.FbParameter Course_ID
             {
                 get
                 {
-                    return new FirebirdSql.Data.Firebird.FbParameter("@Course_ID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@Course_ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
                 }
             }
 	
-	        public static FirebirdSql.Data.Firebird.FbParameter CourseVersion
+	        public static FirebirdSql.Data.FirebirdClient.FbParameter CourseVersion
             {
                 get
                 {
-                    return new FirebirdSql.Data.Firebird.FbParameter("@CourseVersion", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@CourseVersion", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
                 }
             }
 	
-	        public static FirebirdSql.Data.Firebird.FbParameter EffectiveDate
+	        public static FirebirdSql.Data.FirebirdClient.FbParameter EffectiveDate
             {
                 get
                 {
-                    return new FirebirdSql.Data.Firebird.FbParameter("@EffectiveDate", FirebirdSql.Data.Firebird.FbDbType.Date, 0);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@EffectiveDate", FirebirdSql.Data.FirebirdClient.FbDbType.Date, 0);
                 }
             }
 	
-	        public static FirebirdSql.Data.Firebird.FbParameter RetrainingRequired
+	        public static FirebirdSql.Data.FirebirdClient.FbParameter RetrainingRequired
             {
                 get
                 {
-                    return new FirebirdSql.Data.Firebird.FbParameter("@RetrainingRequired", FirebirdSql.Data.Firebird.FbDbType.SmallInt, 0);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@RetrainingRequired", FirebirdSql.Data.FirebirdClient.FbDbType.SmallInt, 0);
                 }
             }
 	
-	        public static FirebirdSql.Data.Firebird.FbParameter DocumentNumber
+	        public static FirebirdSql.Data.FirebirdClient.FbParameter DocumentNumber
             {
                 get
                 {
                     // The three document fields are all declared as VarChar of size 50.
-                    return new FirebirdSql.Data.Firebird.FbParameter("@DocumentNumber", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@DocumentNumber", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50);
                 }
             }
 	
-	        public static FirebirdSql.Data.Firebird.FbParameter DocumentTitle
+	        public static FirebirdSql.Data.FirebirdClient.FbParameter DocumentTitle
             {
                 get
                 {
-                    return new FirebirdSql.Data.Firebird.FbParameter("@DocumentTitle", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@DocumentTitle", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50);
                 }
             }
 	
-	        public static FirebirdSql.Data.Firebird.FbParameter DocumentVersion
+	        public static FirebirdSql.Data.FirebirdClient.FbParameter DocumentVersion
             {
                 get
                 {
-                    return new FirebirdSql.Data.Firebird.FbParameter("@DocumentVersion", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@DocumentVersion", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50);
                 }
             }
 	
-	        public static FirebirdSql.Data.Firebird.FbParameter DateCreated
+	        public static FirebirdSql.Data.FirebirdClient.FbParameter DateCreated
             {
                 get
                 {
-                    return new FirebirdSql.Data.Firebird.FbParameter("@DateCreated", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 0);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@DateCreated", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 0);
                 }
             }
 	
-	        public static FirebirdSql.Data.Firebird.FbParameter DateUpdated
+	        public static FirebirdSql.Data.FirebirdClient.FbParameter DateUpdated
             {
                 get
                 {
-                    return new FirebirdSql.Data.Firebird.FbParameter("@DateUpdated", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 0);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@DateUpdated", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 0);
                 }
             }
 	
-	        public static FirebirdSql.Data.Firebird.FbParameter ExpirationDate
+	        public static FirebirdSql.Data.FirebirdClient.FbParameter ExpirationDate
             {
                 get
                 {
-                    return new FirebirdSql.Data.Firebird.FbParameter("@ExpirationDate", FirebirdSql.Data.Firebird.FbDbType.Date, 0);
+                    return new FirebirdSql.Data.FirebirdClient.FbParameter("@ExpirationDate", FirebirdSql.Data.FirebirdClient.FbDbType.Date, 0);
                 }
             }
 	

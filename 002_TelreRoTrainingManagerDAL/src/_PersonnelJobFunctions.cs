@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Data;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 using MyGeneration.dOOdads;
 
 namespace TelreRo.TrainingManager.DAL

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Collections.Specialized;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 
 using MyGeneration.dOOdads;
 

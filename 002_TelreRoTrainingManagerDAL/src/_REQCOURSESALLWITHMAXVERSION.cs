@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using MyGeneration.dOOdads;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 
 namespace TelreRo.TrainingManager.DAL
 {

@@ -4,7 +4,7 @@ using System.Collections;
 using System.Data;
 
 using MyGeneration.dOOdads;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 #endregion
 
 namespace TelreRo.TrainingManager.DAL

@@ -64,158 +64,158 @@ namespace TelreRo.TrainingManager.DAL
 		/// </summary>
 		protected class Parameters
 		{			
-			public static FirebirdSql.Data.Firebird.FbParameter TRAININGTEMPLATEITEMID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter TRAININGTEMPLATEITEMID
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@TRAININGTEMPLATEITEMID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@TRAININGTEMPLATEITEMID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter REQID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter REQID
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@REQID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@REQID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELID
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter REQTYPE
+			public static FirebirdSql.Data.FirebirdClient.FbParameter REQTYPE
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@REQTYPE", FirebirdSql.Data.Firebird.FbDbType.VarChar, 10);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@REQTYPE", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 10);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter REQNAME
+			public static FirebirdSql.Data.FirebirdClient.FbParameter REQNAME
 			{
 				get
 				{
 					// Length 102 here must match the REQNAME column width in the view. A longer
 					// value would not fit the parameter.
-					return new FirebirdSql.Data.Firebird.FbParameter("@REQNAME", FirebirdSql.Data.Firebird.FbDbType.VarChar, 102);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@REQNAME", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 102);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter COURSEID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter COURSEID
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@COURSEID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@COURSEID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter COURSECATEGORY_ID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter COURSECATEGORY_ID
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@COURSECATEGORY_ID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@COURSECATEGORY_ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter COURSENUMBER
+			public static FirebirdSql.Data.FirebirdClient.FbParameter COURSENUMBER
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@COURSENUMBER", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@COURSENUMBER", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter COURSETITLE
+			public static FirebirdSql.Data.FirebirdClient.FbParameter COURSETITLE
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@COURSETITLE", FirebirdSql.Data.Firebird.FbDbType.VarChar, 100);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@COURSETITLE", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 100);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter STATUS_ID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter STATUS_ID
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@STATUS_ID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@STATUS_ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter RECERTIFICATIONREQUIREMENT_ID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter RECERTIFICATIONREQUIREMENT_ID
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@RECERTIFICATIONREQUIREMENT_ID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@RECERTIFICATIONREQUIREMENT_ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter RECERTIFICATIONVALUE
+			public static FirebirdSql.Data.FirebirdClient.FbParameter RECERTIFICATIONVALUE
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@RECERTIFICATIONVALUE", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@RECERTIFICATIONVALUE", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter RECERTIFICATIONUNIT_ID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter RECERTIFICATIONUNIT_ID
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@RECERTIFICATIONUNIT_ID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@RECERTIFICATIONUNIT_ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter INITIALTYPE
+			public static FirebirdSql.Data.FirebirdClient.FbParameter INITIALTYPE
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@INITIALTYPE", FirebirdSql.Data.Firebird.FbDbType.VarChar, 20);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@INITIALTYPE", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 20);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter RETRAININGDATEBASEDON
+			public static FirebirdSql.Data.FirebirdClient.FbParameter RETRAININGDATEBASEDON
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@RETRAININGDATEBASEDON", FirebirdSql.Data.Firebird.FbDbType.VarChar, 20);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@RETRAININGDATEBASEDON", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 20);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter GRACEPERIODFROMHIREDATE
+			public static FirebirdSql.Data.FirebirdClient.FbParameter GRACEPERIODFROMHIREDATE
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@GRACEPERIODFROMHIREDATE", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@GRACEPERIODFROMHIREDATE", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter RETRAININGSCHEDULE
+			public static FirebirdSql.Data.FirebirdClient.FbParameter RETRAININGSCHEDULE
 			{
 				get
 				{
 					// Length 24 matches the width of the RETRAININGSCHEDULE column.
-					return new FirebirdSql.Data.Firebird.FbParameter("@RETRAININGSCHEDULE", FirebirdSql.Data.Firebird.FbDbType.VarChar, 24);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@RETRAININGSCHEDULE", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 24);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter DATEUPDATED
+			public static FirebirdSql.Data.FirebirdClient.FbParameter DATEUPDATED
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@DATEUPDATED", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@DATEUPDATED", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 0);
 				}
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter DATECREATED
+			public static FirebirdSql.Data.FirebirdClient.FbParameter DATECREATED
 			{
 				get
 				{
-					return new FirebirdSql.Data.Firebird.FbParameter("@DATECREATED", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 0);
+					return new FirebirdSql.Data.FirebirdClient.FbParameter("@DATECREATED", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 0);
 				}
 			}
 			

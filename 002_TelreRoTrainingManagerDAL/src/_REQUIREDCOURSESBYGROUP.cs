@@ -3,7 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlTypes;
 using MyGeneration.dOOdads;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 
 namespace TelreRo.TrainingManager.DAL
 {

@@ -4,7 +4,7 @@ using System.Data.SqlTypes;
 using System.Collections;
 using System.Data.Common;
 using MyGeneration.dOOdads;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 using FirebirdSql.Data;
 
 namespace TelreRo.TrainingManager.DAL
@@ -69,7 +69,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@TRAININGTEMPLATEITEMID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FbParameter("@TRAININGTEMPLATEITEMID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			#endregion	
@@ -79,7 +79,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@PERSONNELID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FbParameter("@PERSONNELID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			#endregion	
@@ -92,7 +92,7 @@ namespace TelreRo.TrainingManager.DAL
 					// This is a fixed-width CHAR(8), and Firebird pads shorter values with
 					// trailing spaces, so string comparisons against it should allow for that
 					// padding.
-					return new FbParameter("@PERSONNELSTATUS", FirebirdSql.Data.Firebird.FbDbType.Char, 8);
+					return new FbParameter("@PERSONNELSTATUS", FirebirdSql.Data.FirebirdClient.FbDbType.Char, 8);
 				}
 			}
 			#endregion	
@@ -104,7 +104,7 @@ namespace TelreRo.TrainingManager.DAL
 				{
 					// This is a fixed-width CHAR(10) and is padded the same way as
 					// PERSONNELSTATUS.
-					return new FbParameter("@REQTYPE", FirebirdSql.Data.Firebird.FbDbType.Char, 10);
+					return new FbParameter("@REQTYPE", FirebirdSql.Data.FirebirdClient.FbDbType.Char, 10);
 				}
 			}
 			#endregion	
@@ -116,7 +116,7 @@ namespace TelreRo.TrainingManager.DAL
 				{
 					// The size must match the view column width, so any change here has to follow
 					// the view definition.
-					return new FbParameter("@DISPLAYNAME", FirebirdSql.Data.Firebird.FbDbType.VarChar, 102);
+					return new FbParameter("@DISPLAYNAME", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 102);
 				}
 			}
 			#endregion	
@@ -126,7 +126,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@COURSEID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FbParameter("@COURSEID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			#endregion	
@@ -136,7 +136,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@COURSECATEGORY_ID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FbParameter("@COURSECATEGORY_ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			#endregion	
@@ -146,7 +146,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@COURSENUMBER", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50);
+					return new FbParameter("@COURSENUMBER", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50);
 				}
 			}
 			#endregion	
@@ -158,7 +158,7 @@ namespace TelreRo.TrainingManager.DAL
 				{
 					// SmallInt maps to the short-typed AUTOBARCODE property and must stay in step
 					// with it.
-					return new FbParameter("@AUTOBARCODE", FirebirdSql.Data.Firebird.FbDbType.SmallInt, 0);
+					return new FbParameter("@AUTOBARCODE", FirebirdSql.Data.FirebirdClient.FbDbType.SmallInt, 0);
 				}
 			}
 			#endregion	
@@ -168,7 +168,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@COURSETITLE", FirebirdSql.Data.Firebird.FbDbType.VarChar, 100);
+					return new FbParameter("@COURSETITLE", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 100);
 				}
 			}
 			#endregion	
@@ -178,7 +178,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@STATUS_ID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FbParameter("@STATUS_ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			#endregion	
@@ -188,7 +188,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@RECERTIFICATIONREQUIREMENT_ID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FbParameter("@RECERTIFICATIONREQUIREMENT_ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			#endregion	
@@ -198,7 +198,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@RECERTIFICATIONVALUE", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FbParameter("@RECERTIFICATIONVALUE", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			#endregion	
@@ -208,7 +208,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@RECERTIFICATIONUNIT_ID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FbParameter("@RECERTIFICATIONUNIT_ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			#endregion	
@@ -218,7 +218,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@INITIALTYPE", FirebirdSql.Data.Firebird.FbDbType.VarChar, 20);
+					return new FbParameter("@INITIALTYPE", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 20);
 				}
 			}
 			#endregion	
@@ -228,7 +228,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@RETRAININGDATEBASEDON", FirebirdSql.Data.Firebird.FbDbType.VarChar, 20);
+					return new FbParameter("@RETRAININGDATEBASEDON", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 20);
 				}
 			}
 			#endregion	
@@ -238,7 +238,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@GRACEPERIODFROMHIREDATE", FirebirdSql.Data.Firebird.FbDbType.Integer, 0);
+					return new FbParameter("@GRACEPERIODFROMHIREDATE", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0);
 				}
 			}
 			#endregion	
@@ -248,7 +248,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@DATECREATED", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 0);
+					return new FbParameter("@DATECREATED", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 0);
 				}
 			}
 			#endregion	
@@ -258,7 +258,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@DATEUPDATED", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 0);
+					return new FbParameter("@DATEUPDATED", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 0);
 				}
 			}
 			#endregion	
@@ -268,7 +268,7 @@ namespace TelreRo.TrainingManager.DAL
 			{
 				get
 				{
-					return new FbParameter("@RETRAININGSCHEDULE", FirebirdSql.Data.Firebird.FbDbType.VarChar, 24);
+					return new FbParameter("@RETRAININGSCHEDULE", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 24);
 				}
 			}
 			#endregion	

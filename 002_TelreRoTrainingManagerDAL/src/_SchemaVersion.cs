@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Common;
 using System.Collections;
 using System.Collections.Specialized;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 using MyGeneration.dOOdads;
 
 namespace TelreRo.TrainingManager.DAL

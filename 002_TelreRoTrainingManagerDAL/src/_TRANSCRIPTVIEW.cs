@@ -1030,175 +1030,175 @@ namespace TelreRo.TrainingManager.DAL
 			/// Size 0 is used for fixed-width types, where the type alone sets the storage. Only
 			/// VarChar parameters carry a length.
 			/// </summary>
-			public static FirebirdSql.Data.Firebird.FbParameter COURSEID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter COURSEID
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@COURSEID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@COURSEID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter CLASSSESSIONID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter CLASSSESSIONID
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@CLASSSESSIONID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@CLASSSESSIONID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter TRANSCRIPTID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter TRANSCRIPTID
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@TRANSCRIPTID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@TRANSCRIPTID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter COURSETITLE
+			public static FirebirdSql.Data.FirebirdClient.FbParameter COURSETITLE
 			{
 				// The length of 100 limits the text sent for a COURSETITLE filter value.
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@COURSETITLE", FirebirdSql.Data.Firebird.FbDbType.VarChar, 100); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@COURSETITLE", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 100); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter COURSENUMBER
+			public static FirebirdSql.Data.FirebirdClient.FbParameter COURSENUMBER
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@COURSENUMBER", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@COURSENUMBER", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter COURSEVERSION
+			public static FirebirdSql.Data.FirebirdClient.FbParameter COURSEVERSION
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@COURSEVERSION", FirebirdSql.Data.Firebird.FbDbType.Integer, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@COURSEVERSION", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter DOCUMENTVERSION
+			public static FirebirdSql.Data.FirebirdClient.FbParameter DOCUMENTVERSION
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@DOCUMENTVERSION", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@DOCUMENTVERSION", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter COURSEDOCVERSION
+			public static FirebirdSql.Data.FirebirdClient.FbParameter COURSEDOCVERSION
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@COURSEDOCVERSION", FirebirdSql.Data.Firebird.FbDbType.VarChar, 64); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@COURSEDOCVERSION", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 64); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter STARTDATETIME
+			public static FirebirdSql.Data.FirebirdClient.FbParameter STARTDATETIME
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@STARTDATETIME", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@STARTDATETIME", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter ENDDTATETIME
+			public static FirebirdSql.Data.FirebirdClient.FbParameter ENDDTATETIME
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@ENDDTATETIME", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@ENDDTATETIME", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter STATUSDISPLAY
+			public static FirebirdSql.Data.FirebirdClient.FbParameter STATUSDISPLAY
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@STATUSDISPLAY", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@STATUSDISPLAY", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter STATUSVALUE
+			public static FirebirdSql.Data.FirebirdClient.FbParameter STATUSVALUE
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@STATUSVALUE", FirebirdSql.Data.Firebird.FbDbType.Integer, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@STATUSVALUE", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELID
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELNUMBER
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELNUMBER
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELNUMBER", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELNUMBER", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter FIRSTNAME
+			public static FirebirdSql.Data.FirebirdClient.FbParameter FIRSTNAME
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@FIRSTNAME", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@FIRSTNAME", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter LASTNAME
+			public static FirebirdSql.Data.FirebirdClient.FbParameter LASTNAME
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@LASTNAME", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@LASTNAME", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELDISPLAYNAME
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELDISPLAYNAME
 			{
 				// This is sized at 102 characters, wider than FIRSTNAME and LASTNAME at 50 each.
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELDISPLAYNAME", FirebirdSql.Data.Firebird.FbDbType.VarChar, 102); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELDISPLAYNAME", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 102); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELDISPLAYNAMEANDNUMBER
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELDISPLAYNAMEANDNUMBER
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELDISPLAYNAMEANDNUMBER", FirebirdSql.Data.Firebird.FbDbType.VarChar, 155); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELDISPLAYNAMEANDNUMBER", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 155); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELPHONENUMBER
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELPHONENUMBER
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELPHONENUMBER", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELPHONENUMBER", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELGROUPID
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELGROUPID
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELGROUPID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELGROUPID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELGROUPNAME
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELGROUPNAME
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELGROUPNAME", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELGROUPNAME", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELJOBROLES
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELJOBROLES
 			{
 				// At 4096 characters this is the widest parameter in the view. PERSONNELJOBROLES
 				// holds the job roles of a person combined into one string.
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELJOBROLES", FirebirdSql.Data.Firebird.FbDbType.VarChar, 4096); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELJOBROLES", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 4096); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELJOBROLEIDS
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELJOBROLEIDS
 			{
 				// PERSONNELJOBROLEIDS is a VarChar, not an Integer. Filters compare it as text, so
 				// a single role id has to be matched as part of the string.
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELJOBROLEIDS", FirebirdSql.Data.Firebird.FbDbType.VarChar, 1024); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELJOBROLEIDS", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 1024); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter SUPERVISORNAME
+			public static FirebirdSql.Data.FirebirdClient.FbParameter SUPERVISORNAME
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@SUPERVISORNAME", FirebirdSql.Data.Firebird.FbDbType.VarChar, 102); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@SUPERVISORNAME", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 102); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter PERSONNELSTATUS
+			public static FirebirdSql.Data.FirebirdClient.FbParameter PERSONNELSTATUS
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@PERSONNELSTATUS", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@PERSONNELSTATUS", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter COMPLETIONDATE
+			public static FirebirdSql.Data.FirebirdClient.FbParameter COMPLETIONDATE
 			{
 				// This is a Date type, unlike the TimeStamp used for the other date columns. A
 				// filter value on COMPLETIONDATE is sent as a date without a time part.
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@COMPLETIONDATE", FirebirdSql.Data.Firebird.FbDbType.Date, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@COMPLETIONDATE", FirebirdSql.Data.FirebirdClient.FbDbType.Date, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter SCORE
+			public static FirebirdSql.Data.FirebirdClient.FbParameter SCORE
 			{
 				// Numeric with size 0 is used for SCORE, HOURS and CREDITS, matching their decimal
 				// properties.
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@SCORE", FirebirdSql.Data.Firebird.FbDbType.Numeric, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@SCORE", FirebirdSql.Data.FirebirdClient.FbDbType.Numeric, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter HOURS
+			public static FirebirdSql.Data.FirebirdClient.FbParameter HOURS
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@HOURS", FirebirdSql.Data.Firebird.FbDbType.Numeric, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@HOURS", FirebirdSql.Data.FirebirdClient.FbDbType.Numeric, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter CREDITS
+			public static FirebirdSql.Data.FirebirdClient.FbParameter CREDITS
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@CREDITS", FirebirdSql.Data.Firebird.FbDbType.Numeric, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@CREDITS", FirebirdSql.Data.FirebirdClient.FbDbType.Numeric, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter NOTES
+			public static FirebirdSql.Data.FirebirdClient.FbParameter NOTES
 			{
 				// The length of 2048 limits the text sent for a NOTES filter value.
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@NOTES", FirebirdSql.Data.Firebird.FbDbType.VarChar, 2048); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@NOTES", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 2048); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter DATECREATED
+			public static FirebirdSql.Data.FirebirdClient.FbParameter DATECREATED
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@DATECREATED", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@DATECREATED", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 0); }
 			}
 			
-			public static FirebirdSql.Data.Firebird.FbParameter DATEUPDATED
+			public static FirebirdSql.Data.FirebirdClient.FbParameter DATEUPDATED
 			{
-				get { return new FirebirdSql.Data.Firebird.FbParameter("@DATEUPDATED", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 0); }
+				get { return new FirebirdSql.Data.FirebirdClient.FbParameter("@DATEUPDATED", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 0); }
 			}
 			
 		}

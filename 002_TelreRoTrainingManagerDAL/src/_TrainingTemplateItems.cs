@@ -7,7 +7,7 @@ using System.Data;
 using System.Data.Common;
 using System.Collections;
 using System.Collections.Specialized;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 using MyGeneration.dOOdads;
 using TelreRo.TrainingManager.DAL;
 

@@ -6,7 +6,7 @@ using System.Data.Common;
 using System.Collections;
 using System.Collections.Specialized;
 
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 using MyGeneration.dOOdads;
 
 
