@@ -253,14 +253,19 @@ namespace MyGeneration.dOOdads
 			this.DataRow[columnName] = value == null ? DBNull.Value : value;
 		}
 
+		/// <summary>
+		/// A null column reads as null, so the typed getters give null or the type's default
+		/// (0, DateTime.MinValue).
+		/// </summary>
 		private object GetValue(string columnName)
 		{
-			return this.DataRow[columnName];
+			object value = this.DataRow[columnName];
+			return value == DBNull.Value ? null : value;
 		}
 
 		protected string Getstring(string columnName)
 		{
-			return (string)this.GetValue(columnName);
+			return this.GetValue(columnName) as string;
 		}
 
 		protected void Setstring(string columnName, string value)
@@ -398,9 +403,6 @@ namespace MyGeneration.dOOdads
 			return DateTime.Parse(value);
 		}
 
-		/// <summary>
-		/// A null column reads as null.
-		/// </summary>
 		protected byte[] GetByteArray(string columnName)
 		{
 			return this.GetValue(columnName) as byte[];

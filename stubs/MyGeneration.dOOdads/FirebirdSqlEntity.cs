@@ -83,7 +83,15 @@ namespace MyGeneration.dOOdads
 					command.Parameters.Add(p);
 
 				FbDataAdapter adapter = new FbDataAdapter(command);
-				adapter.Fill(table);
+				try
+				{
+					adapter.Fill(table);
+				}
+				finally
+				{
+					// A where parameter stays with the query for its next load.
+					command.Parameters.Clear();
+				}
 			}
 		}
 

@@ -1,0 +1,81 @@
+using System;
+using System.Collections;
+using System.IO;
+using TelreRo.Common.Csv;
+using TelreRo.TrainingManager.BLL;
+using Xunit;
+
+namespace TrainingManager.Tests
+{
+    public class ImportTests : DatabaseTest
+    {
+        private const int CourseStatusPickList = 7;
+
+        private static void map(int fieldNumber, string fieldName, string fieldType)
+        {
+            SourceFieldInfo source = new SourceFieldInfo();
+            source.FieldNumber = fieldNumber;
+            DestinationFieldInfo destination = new DestinationFieldInfo();
+            destination.FieldName = fieldName;
+            destination.FieldType = fieldType;
+            destination.ForeignKey = "Status_ID";
+            destination.PickListID = CourseStatusPickList;
+            BusinessEntityImporterBase.SourceColumns.Add(source);
+            BusinessEntityImporterBase.DestinationColumns.Add(destination);
+        }
+
+        [Fact]
+        public void ImportsGoodRowsLogsTheBadOneAndAddsNewPickListValues()
+        {
+            SignIn(Administrator);
+            string prefix = Unique("IMP");
+            string newStatus = Unique("Seasonal");
+            string csv = "Number;Title;Auto;Status\r\n" +
+                prefix + "-1;'Safety; level ''one''';0;Active\r\n" +
+                prefix + "-1;Duplicate;0;Active\r\n" +
+                prefix + "-2;'Two\nlines';0;" + newStatus + "\r\n";
+            BusinessEntityImporterBase.CsvFile = new CachedCsvReader(new StringReader(csv), true, ';', '\'');
+            BusinessEntityImporterBase.SourceColumns = new ArrayList();
+            BusinessEntityImporterBase.DestinationColumns = new ArrayList();
+            map(0, "CourseNumber", "Text");
+            map(1, "CourseTitle", "Text");
+            map(2, "AutoBarcode", "Number");
+            map(3, "Status", "PickList");
+            string log = Path.GetTempFileName();
+            File.WriteAllText(log, "an older import\n");
+            BusinessEntityImporterBase.ImportErrorLog = new FileInfo(log);
+
+            BusinessEntityImporter importer = new BusinessEntityImporter();
+            importer.BusinessEntity = new Courses();
+            ArrayList events = new ArrayList();
+            importer.ImportStarted += delegate { events.Add("started"); };
+            importer.RecordImported += delegate { events.Add("imported"); };
+            importer.RecordSkipped += delegate { events.Add("skipped"); };
+            importer.ImportCompleted += delegate { events.Add("completed"); };
+            importer.BeginImporting();
+
+            Assert.Equal(new object[] { "started", "imported", "skipped", "imported", "completed" }, events.ToArray());
+            string[] logLines = File.ReadAllLines(log);
+            Assert.Equal(1, logLines.Length);
+            Assert.StartsWith("Record 2: Cannot add duplicate course numbers.", logLines[0]);
+
+            Courses first = new Courses();
+            first.Where.CourseNumber.Value = prefix + "-1";
+            first.Query.Load();
+            Assert.Equal(1, first.RowCount);
+            Assert.Equal("Safety; level 'one'", first.CourseTitle);
+            Assert.False(first.AutoBarcode);
+            Assert.Equal((int)Courses.Status.Active, first.Status_ID);
+
+            Courses second = new Courses();
+            second.Where.CourseNumber.Value = prefix + "-2";
+            second.Query.Load();
+            Assert.Equal("Two\nlines", second.CourseTitle);
+            DestinationFieldInfo status = new DestinationFieldInfo();
+            status.PickListID = CourseStatusPickList;
+            Assert.Equal(PickListValues.GetPickListValue(newStatus, status), second.s_Status_ID);
+            Assert.NotEqual(string.Empty, second.s_Status_ID);
+            File.Delete(log);
+        }
+    }
+}
