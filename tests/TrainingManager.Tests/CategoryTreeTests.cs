@@ -44,7 +44,7 @@ namespace TrainingManager.Tests
             Assert.Equal("Extinguishers", children[bottom]);
 
             Hashtable direct = Courses.GetChildCourses(top, false);
-            Assert.Equal(1, direct.Count);
+            Assert.Single(direct);
             Assert.True(direct.ContainsKey(topCourse));
 
             Hashtable all = Courses.GetChildCourses(top, true);

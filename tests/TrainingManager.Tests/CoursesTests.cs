@@ -23,6 +23,15 @@ namespace TrainingManager.Tests
                 Assert.Equal(-1, course.CourseCategory_ID);
                 Assert.False(course.IsColumnNull("DateCreated"));
                 Assert.Equal(1, saved);
+                course.RecertificationValue = 2;
+                Assert.Equal("Years", course.RecertificationUnit);
+                Assert.Equal(string.Empty, course.NOTES);
+                course.NOTES = "Bring boots.\r\n\u00dcbung";
+                course.Save();
+                Courses reloaded = new Courses();
+                reloaded.LoadByPrimaryKey(course.CourseID);
+                Assert.Equal("Bring boots.\r\n\u00dcbung", reloaded.NOTES);
+                Assert.Equal(2, saved);
 
                 Courses duplicate = new Courses();
                 duplicate.AddNew();
@@ -36,7 +45,7 @@ namespace TrainingManager.Tests
                 missing.AutoBarcode = false;
                 missing.CourseTitle = "No number";
                 Assert.Throws<MissingCourseNumberException>(delegate { missing.Save(); });
-                Assert.Equal(1, saved);
+                Assert.Equal(2, saved);
             }
             finally
             {

@@ -9,25 +9,6 @@ namespace TrainingManager.Tests
     {
         private const int JobFunctionPickList = 3;
 
-        private static int newPickListValue(int pickList, string text)
-        {
-            PickListValues value = new PickListValues();
-            value.AddNew();
-            value.PickList_ID = pickList;
-            value.DisplayText = text;
-            value.SaveAsAdministrator(false);
-            return value.PickListValueID;
-        }
-
-        private static void addJobFunction(int personnelID, int jobFunctionID)
-        {
-            PersonnelJobFunctions jobFunction = new PersonnelJobFunctions();
-            jobFunction.AddNew();
-            jobFunction.Personnel_ID = personnelID;
-            jobFunction.JobFunction_ID = jobFunctionID;
-            jobFunction.Save();
-        }
-
         private static void setSchemaVersion(short version)
         {
             SchemaVersion schemaVersion = new SchemaVersion();
@@ -40,11 +21,9 @@ namespace TrainingManager.Tests
         public void AnOlderDatabaseIsBroughtToVersionFive()
         {
             SignIn(Administrator);
-            int welder = newPickListValue(JobFunctionPickList, "Welder");
-            int fitter = newPickListValue(JobFunctionPickList, "Fitter");
             Personnel person = NewPerson(Unique("Smith"), Personnel.Status.Active);
-            addJobFunction(person.PersonnelID, welder);
-            addJobFunction(person.PersonnelID, fitter);
+            int welder = NewJobFunction(person.PersonnelID, "Welder");
+            int fitter = NewJobFunction(person.PersonnelID, "Fitter");
 
             int courseID = NewCourse("Welding").CourseID;
             ClassSessions completed = NewClassSession(courseID, 1, DateTime.Today);

@@ -69,14 +69,45 @@ namespace TrainingManager.Tests
             return course;
         }
 
-        protected static void Assign(int courseID, TemplateType templateType, int recordID)
+        /// <summary>
+        /// An assignment due at once: one time unless the caller changes its terms and saves again.
+        /// </summary>
+        protected static TrainingTemplateItems Assign(int courseID, TemplateType templateType, int recordID)
         {
             TrainingTemplateItems assignment = new TrainingTemplateItems();
             assignment.AddNew();
             assignment.Course_ID = courseID;
             assignment.TemplateType_ID = (int)templateType;
             assignment.Record_ID = recordID;
+            assignment.RecertificationRequirement_ID = 0;
+            assignment.InitialType = "Immediately";
             assignment.Save();
+            return assignment;
+        }
+
+        protected static int NewGroup(string name)
+        {
+            PersonnelGroups group = new PersonnelGroups();
+            group.AddNew();
+            group.PersonnelGroupName = name;
+            group.Save();
+            return group.PersonnelGroupID;
+        }
+
+        protected static int NewJobFunction(int personnelID, string name)
+        {
+            PickListValues value = new PickListValues();
+            value.AddNew();
+            value.PickList_ID = 3;
+            value.DisplayText = name;
+            value.SaveAsAdministrator(true);
+
+            PersonnelJobFunctions jobFunction = new PersonnelJobFunctions();
+            jobFunction.AddNew();
+            jobFunction.Personnel_ID = personnelID;
+            jobFunction.JobFunction_ID = value.PickListValueID;
+            jobFunction.Save();
+            return value.PickListValueID;
         }
 
         protected static ClassSessions NewClassSession(int courseID, int courseVersion, DateTime start)
@@ -91,7 +122,7 @@ namespace TrainingManager.Tests
             return session;
         }
 
-        protected static void NewTranscript(int personnelID, ClassSessions session, int status, DateTime completionDate)
+        protected static int NewTranscript(int personnelID, ClassSessions session, int status, DateTime completionDate)
         {
             Transcript transcript = new Transcript();
             transcript.AddNew();
@@ -101,6 +132,7 @@ namespace TrainingManager.Tests
             transcript.Status_ID = status;
             transcript.CompletionDate = completionDate;
             transcript.Save();
+            return transcript.TranscriptID;
         }
 
         /// <summary>
@@ -134,12 +166,20 @@ namespace TrainingManager.Tests
     }
 
     /// <summary>
-    /// The business layer has no class over the Transcript table; the tests write transcripts
-    /// through the data layer's.
+    /// The business layer has no class over the Transcript or PersonnelGroups table; the tests
+    /// write them through the data layer's.
     /// </summary>
     public class Transcript : TelreRo.TrainingManager.DAL._Transcript
     {
         public Transcript()
+        {
+            this.ConnectionString = TelreRoDatabase.ConnectionString;
+        }
+    }
+
+    public class PersonnelGroups : TelreRo.TrainingManager.DAL._PersonnelGroups
+    {
+        public PersonnelGroups()
         {
             this.ConnectionString = TelreRoDatabase.ConnectionString;
         }

@@ -11,17 +11,16 @@ namespace TrainingManager.Tests
     {
         private const int CourseStatusPickList = 7;
 
-        private static void map(int fieldNumber, string fieldName, string fieldType)
+        private static DestinationFieldInfo map(int fieldNumber, string fieldName, string fieldType)
         {
             SourceFieldInfo source = new SourceFieldInfo();
             source.FieldNumber = fieldNumber;
             DestinationFieldInfo destination = new DestinationFieldInfo();
             destination.FieldName = fieldName;
             destination.FieldType = fieldType;
-            destination.ForeignKey = "Status_ID";
-            destination.PickListID = CourseStatusPickList;
             BusinessEntityImporterBase.SourceColumns.Add(source);
             BusinessEntityImporterBase.DestinationColumns.Add(destination);
+            return destination;
         }
 
         [Fact]
@@ -30,17 +29,27 @@ namespace TrainingManager.Tests
             SignIn(Administrator);
             string prefix = Unique("IMP");
             string newStatus = Unique("Seasonal");
-            string csv = "Number;Title;Auto;Status\r\n" +
-                prefix + "-1;'Safety; level ''one''';0;Active\r\n" +
-                prefix + "-1;Duplicate;0;Active\r\n" +
-                prefix + "-2;'Two\nlines';0;" + newStatus + "\r\n";
+            CourseCategory category = new CourseCategory();
+            category.AddNew();
+            category.CourseCategoryName = Unique("Imported");
+            category.Save();
+            string csv = "Number;Title;Auto;Status;Category\r\n" +
+                prefix + "-1;'Safety; level ''one''';0;Active;" + category.CourseCategoryName + "\r\n" +
+                prefix + "-1;Duplicate;0;Active;\r\n" +
+                prefix + "-2;'Two\nlines';0;" + newStatus + ";\r\n";
             BusinessEntityImporterBase.CsvFile = new CachedCsvReader(new StringReader(csv), true, ';', '\'');
             BusinessEntityImporterBase.SourceColumns = new ArrayList();
             BusinessEntityImporterBase.DestinationColumns = new ArrayList();
             map(0, "CourseNumber", "Text");
             map(1, "CourseTitle", "Text");
             map(2, "AutoBarcode", "Number");
-            map(3, "Status", "PickList");
+            DestinationFieldInfo status = map(3, "Status", "PickList");
+            status.ForeignKey = "Status_ID";
+            status.PickListID = CourseStatusPickList;
+            DestinationFieldInfo lookup = map(4, "Category", "Lookup");
+            lookup.ForeignKey = "CourseCategory_ID";
+            lookup.SourceTable = "CourseCategory";
+            lookup.SourceDisplayField = "CourseCategoryName";
             string log = Path.GetTempFileName();
             File.WriteAllText(log, "an older import\n");
             BusinessEntityImporterBase.ImportErrorLog = new FileInfo(log);
@@ -55,9 +64,8 @@ namespace TrainingManager.Tests
             importer.BeginImporting();
 
             Assert.Equal(new object[] { "started", "imported", "skipped", "imported", "completed" }, events.ToArray());
-            string[] logLines = File.ReadAllLines(log);
-            Assert.Equal(1, logLines.Length);
-            Assert.StartsWith("Record 2: Cannot add duplicate course numbers.", logLines[0]);
+            Assert.StartsWith("Record 2: Cannot add duplicate course numbers.", Assert.Single(File.ReadAllLines(log)));
+            File.Delete(log);
 
             Courses first = new Courses();
             first.Where.CourseNumber.Value = prefix + "-1";
@@ -66,16 +74,15 @@ namespace TrainingManager.Tests
             Assert.Equal("Safety; level 'one'", first.CourseTitle);
             Assert.False(first.AutoBarcode);
             Assert.Equal((int)Courses.Status.Active, first.Status_ID);
+            Assert.Equal(category.CourseCategoryID, first.CourseCategory_ID);
 
             Courses second = new Courses();
             second.Where.CourseNumber.Value = prefix + "-2";
             second.Query.Load();
             Assert.Equal("Two\nlines", second.CourseTitle);
-            DestinationFieldInfo status = new DestinationFieldInfo();
-            status.PickListID = CourseStatusPickList;
+            Assert.Equal(-1, second.CourseCategory_ID);
             Assert.Equal(PickListValues.GetPickListValue(newStatus, status), second.s_Status_ID);
             Assert.NotEqual(string.Empty, second.s_Status_ID);
-            File.Delete(log);
         }
     }
 }
