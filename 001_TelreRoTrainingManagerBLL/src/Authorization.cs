@@ -19,6 +19,8 @@ namespace TelreRo.TrainingManager.BLL
             Editor = 2,
         }
 
+        private const string AccessDeniedMessage = "You do not have permission to modify training records.";
+
         /// <summary>
         /// -1 while no one is signed in.
         /// </summary>
@@ -53,7 +55,7 @@ namespace TelreRo.TrainingManager.BLL
         public static void CheckModifyPriviliges()
         {
             if (!Authorization.canModifyTrainingRecords)
-                throw new TrainingRecordAccessDeniedException("You do not have permission to modify training records.");
+                throw new TrainingRecordAccessDeniedException(Authorization.AccessDeniedMessage);
         }
 
         /// <summary>
@@ -61,7 +63,7 @@ namespace TelreRo.TrainingManager.BLL
         /// </summary>
         public static void DisplayAccessDeniedMessage()
         {
-            MessageBoxInformation.Show("You do not have permission to modify training records.", "Access Denied");
+            MessageBoxInformation.Show(Authorization.AccessDeniedMessage, "Access Denied");
         }
 
         private static void systemRoleChanged(object sender, EventArgs e)

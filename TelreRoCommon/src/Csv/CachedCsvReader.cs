@@ -15,6 +15,9 @@ namespace TelreRo.Common.Csv
     {
         private ArrayList records = new ArrayList();
         private string[] fieldHeaders = new string[0];
+        /// <summary>
+        /// The number of fields: the most found in the header row or in any record.
+        /// </summary>
         private int fieldCount = 0;
         private int currentRecordIndex = -1;
         private char delimiter;
@@ -44,17 +47,6 @@ namespace TelreRo.Common.Csv
             {
                 if (record.Length > this.fieldCount)
                     this.fieldCount = record.Length;
-            }
-        }
-
-        /// <summary>
-        /// The number of fields: the most found in the header row or in any record.
-        /// </summary>
-        public int FieldCount
-        {
-            get
-            {
-                return this.fieldCount;
             }
         }
 
