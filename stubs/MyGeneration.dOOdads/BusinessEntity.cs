@@ -97,7 +97,7 @@ namespace MyGeneration.dOOdads
 		/// <summary>
 		/// Drops the rows that a save or AcceptChanges removed; the cursor stays on its row.
 		/// </summary>
-		internal void DropDetachedRows()
+		private void DropDetachedRows()
 		{
 			object current = this.DataRow;
 			for (int i = this.rows.Count - 1; i >= 0; i--)
