@@ -6,18 +6,6 @@ namespace TrainingManager.Tests
 {
     public class CategoryTreeTests : DatabaseTest
     {
-        private static int newCategory(string name, object parentID)
-        {
-            CourseCategory category = new CourseCategory();
-            category.AddNew();
-            category.CourseCategoryName = name;
-            if (parentID != null)
-                category.ParentCourseCategory_ID = (int)parentID;
-            category.Save();
-            Assert.False(category.IsColumnNull("DateCreated"));
-            return category.CourseCategoryID;
-        }
-
         private static int newCourseIn(int categoryID)
         {
             Courses course = new Courses();
@@ -32,9 +20,9 @@ namespace TrainingManager.Tests
         public void ChildCategoriesAndCoursesOverThreeLevels()
         {
             SignIn(Administrator);
-            int top = newCategory("Safety", null);
-            int middle = newCategory("Fire", top);
-            int bottom = newCategory("Extinguishers", middle);
+            int top = NewCategory("Safety", null);
+            int middle = NewCategory("Fire", top);
+            int bottom = NewCategory("Extinguishers", middle);
             int topCourse = newCourseIn(top);
             int bottomCourse = newCourseIn(bottom);
 

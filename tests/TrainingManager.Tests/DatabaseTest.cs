@@ -59,6 +59,18 @@ namespace TrainingManager.Tests
             return personnelID;
         }
 
+        protected static int NewCategory(string name, object parentID)
+        {
+            CourseCategory category = new CourseCategory();
+            category.AddNew();
+            category.CourseCategoryName = name;
+            if (parentID != null)
+                category.ParentCourseCategory_ID = (int)parentID;
+            category.Save();
+            Assert.False(category.IsColumnNull("DateCreated"));
+            return category.CourseCategoryID;
+        }
+
         protected static Courses NewCourse(string title)
         {
             Courses course = new Courses();

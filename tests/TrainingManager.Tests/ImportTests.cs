@@ -29,12 +29,10 @@ namespace TrainingManager.Tests
             SignIn(Administrator);
             string prefix = Unique("IMP");
             string newStatus = Unique("Seasonal");
-            CourseCategory category = new CourseCategory();
-            category.AddNew();
-            category.CourseCategoryName = Unique("Imported");
-            category.Save();
+            string categoryName = Unique("Imported");
+            int categoryID = NewCategory(categoryName, null);
             string csv = "Number;Title;Auto;Status;Category\r\n" +
-                prefix + "-1;'Safety; level ''one''';0;Active;" + category.CourseCategoryName + "\r\n" +
+                prefix + "-1;'Safety; level ''one''';0;Active;" + categoryName + "\r\n" +
                 prefix + "-1;Duplicate;0;Active;\r\n" +
                 prefix + "-2;'Two\nlines';0;" + newStatus + ";\r\n";
             BusinessEntityImporterBase.CsvFile = new CachedCsvReader(new StringReader(csv), true, ';', '\'');
@@ -74,7 +72,7 @@ namespace TrainingManager.Tests
             Assert.Equal("Safety; level 'one'", first.CourseTitle);
             Assert.False(first.AutoBarcode);
             Assert.Equal((int)Courses.Status.Active, first.Status_ID);
-            Assert.Equal(category.CourseCategoryID, first.CourseCategory_ID);
+            Assert.Equal(categoryID, first.CourseCategory_ID);
 
             Courses second = new Courses();
             second.Where.CourseNumber.Value = prefix + "-2";

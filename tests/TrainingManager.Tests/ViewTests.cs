@@ -46,14 +46,10 @@ namespace TrainingManager.Tests
         public void CourseGridGroupRequirementsAndCompletedCounts()
         {
             int personnelID = SignIn(Administrator);
-            CourseCategory category = new CourseCategory();
-            category.AddNew();
-            category.CourseCategoryName = "Lifting";
-            category.Save();
             Courses course = new Courses();
             course.AddNew();
             course.CourseTitle = "Crane basics";
-            course.NullableCourseCategoryID = category.CourseCategoryID;
+            course.NullableCourseCategoryID = NewCategory("Lifting", null);
             course.IsCalendarBased = true;
             course.RecertificationValue = 2;
             course.RecertificationUnit = "Years";
