@@ -551,8 +551,8 @@ namespace TelreRo.TrainingManager.BLL
             get
             {
                 this.DefaultView.RowFilter = "CourseID = " + this.CourseID.ToString();
-                bool result = this.DefaultView.Table.Rows[0]["CourseNumber", DataRowVersion.Current] !=
-                    this.DefaultView.Table.Rows[0]["CourseNumber", DataRowVersion.Original];
+                bool result = this.DefaultView[0].Row["CourseNumber", DataRowVersion.Current] !=
+                    this.DefaultView[0].Row["CourseNumber", DataRowVersion.Original];
                 this.DefaultView.RowFilter = string.Empty;
                 return result;
             }

@@ -2709,7 +2709,7 @@ SELECT c.CourseID, c.CourseCategory_ID, c.CourseNumber, c.Credits, c.AutoBarcode
       WHEN 1 THEN 'Every ' || c.RecertificationValue || ' '
         || CASE c.RecertificationUnit_ID WHEN 0 THEN 'Day' WHEN 1 THEN 'Week' WHEN 2 THEN 'Month'
              WHEN 3 THEN 'Year' END
-        || CASE WHEN c.RecertificationValue = 1 THEN '' ELSE 's' END
+        || CASE WHEN c.RecertificationValue = 1 THEN CAST('' AS VARCHAR(1)) ELSE 's' END
       WHEN 2 THEN 'New Version' END AS VARCHAR(24))
   FROM Courses c
   LEFT JOIN CourseCategory cc ON cc.CourseCategoryID = c.CourseCategory_ID
@@ -2764,7 +2764,7 @@ SELECT a.TrainingTemplateItemID, a.Record_ID, CAST('Job' AS CHAR(3)), jf.Display
       WHEN 1 THEN 'Every ' || a.RecertificationValue || ' '
         || CASE a.RecertificationUnit_ID WHEN 0 THEN 'Day' WHEN 1 THEN 'Week' WHEN 2 THEN 'Month'
              WHEN 3 THEN 'Year' END
-        || CASE WHEN a.RecertificationValue = 1 THEN '' ELSE 's' END
+        || CASE WHEN a.RecertificationValue = 1 THEN CAST('' AS VARCHAR(1)) ELSE 's' END
       WHEN 2 THEN 'New Version' END AS VARCHAR(24))
   FROM TrainingTemplateItems a
   JOIN Courses c ON c.CourseID = a.Course_ID
@@ -2785,7 +2785,7 @@ SELECT a.TrainingTemplateItemID, a.Record_ID, CAST('Group' AS CHAR(5)), g.Person
       WHEN 1 THEN 'Every ' || a.RecertificationValue || ' '
         || CASE a.RecertificationUnit_ID WHEN 0 THEN 'Day' WHEN 1 THEN 'Week' WHEN 2 THEN 'Month'
              WHEN 3 THEN 'Year' END
-        || CASE WHEN a.RecertificationValue = 1 THEN '' ELSE 's' END
+        || CASE WHEN a.RecertificationValue = 1 THEN CAST('' AS VARCHAR(1)) ELSE 's' END
       WHEN 2 THEN 'New Version' END AS VARCHAR(24))
   FROM TrainingTemplateItems a
   JOIN Courses c ON c.CourseID = a.Course_ID
@@ -2807,7 +2807,7 @@ SELECT a.TrainingTemplateItemID, a.Record_ID, CAST(SUBSTRING(st.DisplayText FROM
       WHEN 1 THEN 'Every ' || a.RecertificationValue || ' '
         || CASE a.RecertificationUnit_ID WHEN 0 THEN 'Day' WHEN 1 THEN 'Week' WHEN 2 THEN 'Month'
              WHEN 3 THEN 'Year' END
-        || CASE WHEN a.RecertificationValue = 1 THEN '' ELSE 's' END
+        || CASE WHEN a.RecertificationValue = 1 THEN CAST('' AS VARCHAR(1)) ELSE 's' END
       WHEN 2 THEN 'New Version' END AS VARCHAR(24))
   FROM TrainingTemplateItems a
   JOIN Courses c ON c.CourseID = a.Course_ID

@@ -46,6 +46,16 @@ namespace TrainingManager.Tests
                 missing.CourseTitle = "No number";
                 Assert.Throws<MissingCourseNumberException>(delegate { missing.Save(); });
                 Assert.Equal(2, saved);
+
+                // A number in use typed into a course that is not the first row of a loaded list.
+                Courses second = NewCourse("Second");
+                Courses list = new Courses();
+                list.LoadAll();
+                while (list.CourseID != second.CourseID)
+                    list.MoveNext();
+                list.AutoBarcode = false;
+                list.CourseNumber = course.CourseNumber;
+                Assert.Throws<InvalidCourseNumberException>(delegate { list.Save(); });
             }
             finally
             {

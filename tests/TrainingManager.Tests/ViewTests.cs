@@ -64,6 +64,10 @@ namespace TrainingManager.Tests
             grid.Query.Load();
             Assert.Equal("Lifting", grid.COURSECATEGORYNAME);
             Assert.Equal("Every 2 Years", grid.RETRAININGSUMMARY);
+            course.RecertificationValue = 1;
+            course.Save();
+            grid.Query.Load();
+            Assert.Equal("Every 1 Year", grid.RETRAININGSUMMARY);
 
             RequiredCoursesGroup requirements = new RequiredCoursesGroup();
             requirements.Where.COURSEID.Value = course.CourseID;
