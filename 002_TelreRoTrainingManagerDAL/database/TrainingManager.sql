@@ -1,4 +1,4 @@
-/* Training records database: tables, generators, procedures, seed rows and views.
+/* Training records database: tables, generators, procedures, seed rows, a function and views.
    Run with isql-fb against a new, empty database created with DEFAULT CHARACTER SET UTF8
    (create-database.sh does both).
    Each table has a generator GEN_<T>_ID and five procedures:
@@ -2695,6 +2695,22 @@ SELECT t.Course_ID, t.ClassSession_ID, t.TranscriptID, c.CourseTitle, c.CourseNu
       WHERE v2.Course_ID = cs.Course_ID AND v2.CourseVersion = cs.CourseVersion)
   LEFT JOIN PERSONNELVIEWWITHSUPV pv ON pv.PERSONNELID = t.Personnel_ID;
 
+/* RETRAININGTEXT: the retraining schedule as text, 'One Time', 'Every 1 Year', 'Every 6 Months' or
+   'New Version', for the views of courses and assignments */
+SET TERM ^ ;
+CREATE FUNCTION RETRAININGTEXT (RequirementID INTEGER, RecertificationValue INTEGER, UnitID INTEGER)
+RETURNS VARCHAR(24)
+AS
+BEGIN
+  RETURN CASE RequirementID
+    WHEN 0 THEN 'One Time'
+    WHEN 1 THEN 'Every ' || RecertificationValue || ' '
+      || CASE UnitID WHEN 0 THEN 'Day' WHEN 1 THEN 'Week' WHEN 2 THEN 'Month' WHEN 3 THEN 'Year' END
+      || CASE WHEN RecertificationValue = 1 THEN CAST('' AS VARCHAR(1)) ELSE 's' END
+    WHEN 2 THEN 'New Version' END;
+END^
+SET TERM ; ^
+
 /* COURSEGRIDVIEW: courses with category, default location and default trainer names and a retraining summary */
 CREATE VIEW COURSEGRIDVIEW (COURSEID, COURSECATEGORY_ID, COURSENUMBER, CREDITS, AUTOBARCODE, COURSETITLE,
     RECERTIFICATIONREQUIREMENT_ID, RECERTIFICATIONVALUE, RECERTIFICATIONUNIT_ID, DEFAULTLOCATION_ID,
@@ -2704,13 +2720,7 @@ SELECT c.CourseID, c.CourseCategory_ID, c.CourseNumber, c.Credits, c.AutoBarcode
     c.RecertificationRequirement_ID, c.RecertificationValue, c.RecertificationUnit_ID, c.DefaultLocation_ID,
     c.DefaultTrainer_ID, c.Status_ID, cc.CourseCategoryName, c.DateCreated, c.DateUpdated, loc.DisplayText,
     CAST(tr.LastName || ', ' || tr.FirstName AS VARCHAR(102)),
-    CAST(CASE c.RecertificationRequirement_ID
-      WHEN 0 THEN 'One Time'
-      WHEN 1 THEN 'Every ' || c.RecertificationValue || ' '
-        || CASE c.RecertificationUnit_ID WHEN 0 THEN 'Day' WHEN 1 THEN 'Week' WHEN 2 THEN 'Month'
-             WHEN 3 THEN 'Year' END
-        || CASE WHEN c.RecertificationValue = 1 THEN CAST('' AS VARCHAR(1)) ELSE 's' END
-      WHEN 2 THEN 'New Version' END AS VARCHAR(24))
+    RETRAININGTEXT(c.RecertificationRequirement_ID, c.RecertificationValue, c.RecertificationUnit_ID)
   FROM Courses c
   LEFT JOIN CourseCategory cc ON cc.CourseCategoryID = c.CourseCategory_ID
   LEFT JOIN PickListValues loc ON loc.PickListValueID = c.DefaultLocation_ID
@@ -2759,13 +2769,7 @@ SELECT a.TrainingTemplateItemID, a.Record_ID, CAST('Job' AS CHAR(3)), jf.Display
     c.CourseCategory_ID, c.CourseNumber, c.AutoBarcode, c.CourseTitle, c.Status_ID,
     a.RecertificationRequirement_ID, a.RecertificationValue, a.RecertificationUnit_ID, a.InitialType,
     a.RetrainingDateBasedOn, a.GracePeriodFromHireDate, a.DateCreated, a.DateUpdated,
-    CAST(CASE a.RecertificationRequirement_ID
-      WHEN 0 THEN 'One Time'
-      WHEN 1 THEN 'Every ' || a.RecertificationValue || ' '
-        || CASE a.RecertificationUnit_ID WHEN 0 THEN 'Day' WHEN 1 THEN 'Week' WHEN 2 THEN 'Month'
-             WHEN 3 THEN 'Year' END
-        || CASE WHEN a.RecertificationValue = 1 THEN CAST('' AS VARCHAR(1)) ELSE 's' END
-      WHEN 2 THEN 'New Version' END AS VARCHAR(24))
+    RETRAININGTEXT(a.RecertificationRequirement_ID, a.RecertificationValue, a.RecertificationUnit_ID)
   FROM TrainingTemplateItems a
   JOIN Courses c ON c.CourseID = a.Course_ID
   LEFT JOIN PickListValues jf ON jf.PickListValueID = a.Record_ID
@@ -2780,13 +2784,7 @@ SELECT a.TrainingTemplateItemID, a.Record_ID, CAST('Group' AS CHAR(5)), g.Person
     c.CourseCategory_ID, c.CourseNumber, c.AutoBarcode, c.CourseTitle, c.Status_ID,
     a.RecertificationRequirement_ID, a.RecertificationValue, a.RecertificationUnit_ID, a.InitialType,
     a.RetrainingDateBasedOn, a.GracePeriodFromHireDate, a.DateCreated, a.DateUpdated,
-    CAST(CASE a.RecertificationRequirement_ID
-      WHEN 0 THEN 'One Time'
-      WHEN 1 THEN 'Every ' || a.RecertificationValue || ' '
-        || CASE a.RecertificationUnit_ID WHEN 0 THEN 'Day' WHEN 1 THEN 'Week' WHEN 2 THEN 'Month'
-             WHEN 3 THEN 'Year' END
-        || CASE WHEN a.RecertificationValue = 1 THEN CAST('' AS VARCHAR(1)) ELSE 's' END
-      WHEN 2 THEN 'New Version' END AS VARCHAR(24))
+    RETRAININGTEXT(a.RecertificationRequirement_ID, a.RecertificationValue, a.RecertificationUnit_ID)
   FROM TrainingTemplateItems a
   JOIN Courses c ON c.CourseID = a.Course_ID
   LEFT JOIN PersonnelGroups g ON g.PersonnelGroupID = a.Record_ID
@@ -2802,13 +2800,7 @@ SELECT a.TrainingTemplateItemID, a.Record_ID, CAST(SUBSTRING(st.DisplayText FROM
     c.CourseCategory_ID, c.CourseNumber, c.AutoBarcode, c.CourseTitle, c.Status_ID,
     a.RecertificationRequirement_ID, a.RecertificationValue, a.RecertificationUnit_ID, a.InitialType,
     a.RetrainingDateBasedOn, a.GracePeriodFromHireDate, a.DateCreated, a.DateUpdated,
-    CAST(CASE a.RecertificationRequirement_ID
-      WHEN 0 THEN 'One Time'
-      WHEN 1 THEN 'Every ' || a.RecertificationValue || ' '
-        || CASE a.RecertificationUnit_ID WHEN 0 THEN 'Day' WHEN 1 THEN 'Week' WHEN 2 THEN 'Month'
-             WHEN 3 THEN 'Year' END
-        || CASE WHEN a.RecertificationValue = 1 THEN CAST('' AS VARCHAR(1)) ELSE 's' END
-      WHEN 2 THEN 'New Version' END AS VARCHAR(24))
+    RETRAININGTEXT(a.RecertificationRequirement_ID, a.RecertificationValue, a.RecertificationUnit_ID)
   FROM TrainingTemplateItems a
   JOIN Courses c ON c.CourseID = a.Course_ID
   LEFT JOIN Personnel p ON p.PersonnelID = a.Record_ID
